@@ -1,0 +1,27 @@
+using BepInEx;
+using Stratum;
+
+/// <summary>
+/// Both dependency attributes make BepInEx load those plugins first; the asset calls below name the
+/// h3vr.otherloader loader, so it must already be present.
+/// </summary>
+[BepInDependency("h3vr.otherloader")]
+[BepInDependency("lorsatix.any_descriptions")]
+[BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
+public sealed class Plugin : StratumPlugin
+{
+    public override void OnSetup(IStageContext<Empty> ctx) { }
+    internal void addItemData(Stratum.Jobs.AssetPipeline<System.Collections.IEnumerator> pipeline)
+    {
+        // Registers the any_memes path with the normal item_data loader.
+        pipeline.AddAsset("h3vr.otherloader", "item_data", "any_memes");
+    }
+    
+    
+    internal void otherItemData(Stratum.Jobs.AssetPipeline<System.Collections.IEnumerator> pipeline)   
+    {
+        // Items under late_any_memes go to item_unordered_late, so they load after the normal item
+        // data, in no fixed order.
+        pipeline.AddAsset("h3vr.otherloader", "item_unordered_late", "late_any_memes");
+    }
+}
