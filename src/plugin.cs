@@ -11,6 +11,13 @@ using Stratum;
 public sealed class Plugin : StratumPlugin
 {
     public override void OnSetup(IStageContext<Empty> ctx) { }
+    public override System.Collections.IEnumerator OnRuntime(IStageContext<System.Collections.IEnumerator> ctx)
+    {
+        var pipeline = new Stratum.Jobs.AssetPipeline<System.Collections.IEnumerator>();
+        addItemData(pipeline);
+        otherItemData(pipeline);
+        return pipeline.GetEnumerator();
+    }
     internal void addItemData(Stratum.Jobs.AssetPipeline<System.Collections.IEnumerator> pipeline)
     {
         // Registers the any_memes path with the normal item_data loader.
