@@ -15,7 +15,7 @@ public sealed class Plugin : StratumPlugin
     {
         var pipeline = new Stratum.Jobs.AssetPipeline<System.Collections.IEnumerator>();
         addItemData(pipeline);
-        otherItemData(pipeline);
+        addLateItemData(pipeline);
         return pipeline.GetEnumerator();
     }
     internal void addItemData(Stratum.Jobs.AssetPipeline<System.Collections.IEnumerator> pipeline)
@@ -25,7 +25,7 @@ public sealed class Plugin : StratumPlugin
     }
     
     
-    internal void otherItemData(Stratum.Jobs.AssetPipeline<System.Collections.IEnumerator> pipeline)   
+    internal void addLateItemData(Stratum.Jobs.AssetPipeline<System.Collections.IEnumerator> pipeline)
     {
         // Items under late_any_memes go to item_unordered_late, so they load after the normal item
         // data, in no fixed order.
